@@ -24,7 +24,7 @@ public class GameObject
 
     public static GameObject FindGameObjectWithTag(string tag) => scene.Find(o => o.tag == tag);
 
-    public T AddComponent<T>() where T : MonoBehaviour, new() { T script = new T { gameObject = this }; scripts.Add(script); return script; }
+    public T AddComponent<T>() where T : MonoBehaviour, new() { T script = new T(); scripts.Add(script); return script; }
 
     public void SendMessage(string methodName, object value = null)
     {
@@ -37,7 +37,6 @@ public class GameObject
 
 public class MonoBehaviour
 {
-    public GameObject gameObject;
     public bool enabled = true;
 
     public static GameObject Instantiate(GameObject original, Vector3 position, Quaternion rotation)
