@@ -19,7 +19,7 @@ public class Program
         GameObject spawnPoint = new GameObject("spawnPoint");
         spawnPoint.transform.position.x = 10;
         GameObject game = new GameObject("game");
-        game.AddComponent<RCC_Camera>().enabled = false;
+        game.AddComponent<RCC_Camera>();
         MissionManager mission = game.AddComponent<MissionManager>();
         mission.gameOverMenu = new GameObject("gameOverMenu");
         mission.gameOverMenu.SetActive(false);

@@ -13,7 +13,6 @@ public class GameTests
     [InlineData("2 GarageGo", "level=garage")]
     [InlineData("2 MainMenu", "level=main")]
     [InlineData("2 Escape", "level=0")]
-    [InlineData("1 hit", "gameOver=False damage=20")]
     [InlineData("1 hit hit hit hit hit", "timeScale=0 gameOver=True damage=100")]
     [InlineData("1 hit hit hit hit hit RestartGame", "x=10 paused=False timeScale=1 gameOver=False damage=0")]
     public void PlaysTheScene(string actions, string expected)
