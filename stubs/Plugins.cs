@@ -19,6 +19,7 @@ namespace GoogleMobileAds.Api
     public class BannerView(string id, AdSize size, AdPosition position)
     {
         public void LoadAd(AdRequest request) { Console.WriteLine(size + " ad " + id + " at " + position); }
+        public void Destroy() { }
     }
 
     public class InterstitialAd(string id) { public void Show() { Console.WriteLine("interstitial ad " + id); } }
