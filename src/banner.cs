@@ -3,7 +3,7 @@ using GoogleMobileAds.Api;
 
 public class banner : MonoBehaviour
 {
-    BannerView bannerView;
+    public BannerView bannerView;
 
     // Start is called before the first frame update
 
